@@ -1,0 +1,12 @@
+using Homework_9_8_25;
+
+namespace ConsoleApp4
+{
+    /// <summary>
+    /// Implementers decide what charging means. ElectricCar only reports the percent still missing.
+    /// </summary>
+    public interface IChargeable
+    {
+        void ChargeBattery();
+    }
+}
