@@ -1,4 +1,4 @@
-using Homework_9_8_25;
+using ConsoleApp3;
 using System;
 
 namespace ConsoleApp4
