@@ -4,11 +4,11 @@ namespace ConsoleApp3
     {
         static void Main(string[] args)
         {
-            Car o = new Car("Toyota", "i don't Know", 2005);
-            ElectricCar e = new ElectricCar("Tesla", "i don't Know", 2012, 150);
+            Car car = new Car("Toyota", "i don't Know", 2005);
+            ElectricCar electricCar = new ElectricCar("Tesla", "i don't Know", 2012, 150);
             // Each call dispatches to its own override, printing different messages.
-            o.Move();
-            e.Move();
+            car.Move();
+            electricCar.Move();
         }
     }
 }
